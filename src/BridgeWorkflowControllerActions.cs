@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using ZenmeMex.Common;
+using ZenmeMex.Oracle.SQLab;
 
 internal struct TCheckSQLabModified {
     public IntPtr ParentHandle;
