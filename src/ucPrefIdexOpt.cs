@@ -119,25 +119,25 @@ namespace ZenmeMex.Oracle.SQLab
                 // Checks run in screen order, so only the first failing field is reported.
                 if (!ValidSpinEditValue(this.speIndexSampling, out aErrMsg))
                 {
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.MinimumSizeOfSamplingBlockIsIncorrect;
+                    aErrMsg = rcLabPre.MinimumSizeOfSamplingBlockIsIncorrect;
                     return ValidateResult.Invalid;
                 }
 
                 if (!ValidSpinEditValue(this.speIndexRecord, out aErrMsg))
                 {
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.MaximumNumberOfSamplingRecordIsIncorrect;
+                    aErrMsg = rcLabPre.MaximumNumberOfSamplingRecordIsIncorrect;
                     return ValidateResult.Invalid;
                 }
 
                 if (!ValidSpinEditValue(this.speComposition, out aErrMsg))
                 {
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.MaximumNumberOfColumnsIsIncorrect;
+                    aErrMsg = rcLabPre.MaximumNumberOfColumnsIsIncorrect;
                     return ValidateResult.Invalid;
                 }
 
                 if (!ValidSpinEditValue(this.speCombination, out aErrMsg))
                 {
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.MaximumNumberOfIndexesIsIncorrect;
+                    aErrMsg = rcLabPre.MaximumNumberOfIndexesIsIncorrect;
                     return ValidateResult.Invalid;
                 }
 
@@ -146,19 +146,19 @@ namespace ZenmeMex.Oracle.SQLab
                 if (edtIndexPrefix.Text == "")
                 {
                     edtIndexPrefix.Focus();
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.IndexNamePrefixCannotBeBlank;
+                    aErrMsg = rcLabPre.IndexNamePrefixCannotBeBlank;
                     return ValidateResult.Invalid;
                 }
 
                 if (!ValidSpinEditValue(this.speIndexSearch, out aErrMsg))
                 {
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.IndexGenerationQuotaIsIncorrect;
+                    aErrMsg = rcLabPre.IndexGenerationQuotaIsIncorrect;
                     return ValidateResult.Invalid;
                 }
 
                 if (!ValidSpinEditValue(this.speIndexSetSearch, out aErrMsg))
                 {
-                    aErrMsg = ZenmeMex.Oracle.Common.rcLabPre.IndexSetGenerationQuotaIsIncorrect;
+                    aErrMsg = rcLabPre.IndexSetGenerationQuotaIsIncorrect;
                     return ValidateResult.Invalid;
                 }
 
