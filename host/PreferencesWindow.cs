@@ -30,6 +30,7 @@ namespace SQLabHost
             var idexInt = Add("Index Generation - Intelligence - Main", new ucPrefIdexInt());
             var idexOpt = Add("Index Generation - Intelligence - Index Option", new ucPrefIdexOpt());
             Add("Index Generation - Intelligence - Index Type", new ucPrefIdexTyp());
+            Add("SQL Tuning Lab - Test Run", new ucPrefSQLLLabTestRunSettings());
 
             // The index intelligence page's level and mode reach the index option page.
             idexInt.LevelChange = aLevel => Loaded(idexOpt).UpdateSetting(false, aLevel);

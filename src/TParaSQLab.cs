@@ -882,7 +882,7 @@ namespace ZenmeMex.Oracle.SQLab
     {
       // The parent element for the join order hints is created here, and each flag below always
       // adds one child.
-      OptionNode = document.CreateNode(XmlNodeType.Element, "", "");
+      OptionNode = document.CreateNode(XmlNodeType.Element, "JoinOrder", "");
       if (TParaOptz.Instance.HintLeading.Value)
         CreateAttrNode(document, OptionNode, "Set Leading on", "T");
       else

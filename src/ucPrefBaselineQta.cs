@@ -199,7 +199,7 @@ namespace ZenmeMex.Oracle.SQLab
             tblBaselineHints.Rows.Clear();
 
             //BASSEN-1894
-            TBaselineHints wHints = TParaOptz.Instance.LoadBaselineHintsFromRegistry(CustomIntelligence, aSetName, aLevelName, true);
+            BaselineHints wHints = TParaOptz.Instance.LoadBaselineHintsFromRegistry(CustomIntelligence, aSetName, aLevelName, true);
             foreach (BaselineHint hint in wHints.Hints.Values)
             {
                 wNewRow = tblBaselineHints.NewRow();
@@ -405,8 +405,8 @@ namespace ZenmeMex.Oracle.SQLab
                 hint.Enabled = (bool)curDataRow["Enabled"];
                 hint.Quota = int.Parse(curDataRow["Quota"].ToString());
                 hint.QuotaInRule = int.Parse(curDataRow["QuotaInRule"].ToString());
-                hint.QuotaPercentage = decimal.Parse(curDataRow["QuotaPercentage"].ToString());
-                hint.QuotaInRulePercentage = decimal.Parse(curDataRow["QuotaInRulePercentage"].ToString());
+                hint.QuotaPercentage = decimal.Parse(curDataRow["QuotaPercentage"].ToString()) / 100;
+                hint.QuotaInRulePercentage = decimal.Parse(curDataRow["QuotaInRulePercentage"].ToString()) / 100;
                 // The table holds the group's display name, so it is turned back into the enum
                 // name before saving.
                 hint.Group = BaselineHint.GetBaselineHintGroupEnum(curDataRow["Group"].ToString()).ToString();

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml;
 using ZenmeMex.Preferences;
+using DebugLog = ZenmeMex.Common.Business.DebugLog;
 
 namespace ZenmeMex.Oracle.SQLab
 {

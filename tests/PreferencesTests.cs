@@ -109,6 +109,22 @@ namespace SQLab.Tests
         }
 
         [Fact]
+        public void TheTestRunPageSavesItsValuesAndTheNextStartShowsThem()
+        {
+            var window = new PreferencesWindow();
+            var page = window.Select("SQL Tuning Lab - Test Run");
+            Assert.Equal(1000m, Part<SpinEdit>(page, "speNumRowRetrieve").Value);
+            Part<SpinEdit>(page, "speNumRowRetrieve").Value = 500;
+            Part<CheckEdit>(page, "chkIgnoreRowCountMismatched").Checked = true;
+            SavedWithoutError(window);
+
+            Assert.Equal(500, TConnectionManager.GetIntParameterValue(Key.SQLabTestRun_NumberOfRowsRetrieve));
+            Assert.Equal("T", TConnectionManager.GetStrParameterValue(Key.SQLabTestRun_IgnoreRowCountMismatchedBecauseOfDifferentPlans));
+            var again = new PreferencesWindow().Select("SQL Tuning Lab - Test Run");
+            Assert.Equal(500m, Part<SpinEdit>(again, "speNumRowRetrieve").Value);
+        }
+
+        [Fact]
         public void TheStoreGivesTheDefaultUntilAValueIsWritten()
         {
             Assert.Equal("IDX_", TConnectionManager.GetStrParameterValue(Key.IndexNamePrefix));
