@@ -31,6 +31,11 @@ namespace SQLabHost
             var idexOpt = Add("Index Generation - Intelligence - Index Option", new ucPrefIdexOpt());
             Add("Index Generation - Intelligence - Index Type", new ucPrefIdexTyp());
             Add("SQL Tuning Lab - Test Run", new ucPrefSQLLLabTestRunSettings());
+            Add("Optimization - Best Practice - General", new ucPrefPracShow());
+            Add("Optimization - Best Practice - Table", new ucPrefPracTbl());
+            Add("Optimization - Best Practice - Index", new ucPrefPracIdx());
+            Add("Optimization - Best Practice - Statistics", new ucPrefPracSts());
+            Add("Optimization - Best Practice - Execution Plan", new ucPrefPracPln());
 
             // The index intelligence page's level and mode reach the index option page.
             idexInt.LevelChange = aLevel => Loaded(idexOpt).UpdateSetting(false, aLevel);

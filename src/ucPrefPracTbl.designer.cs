@@ -45,8 +45,8 @@ namespace ZenmeMex.Oracle.SQLab
                 this.cmbChainedRows.EditValue = TParaPrac.Instance.CheckChainedRows;
 
                 // collect 'skew rate' setting
-                this.spePartitionSkewRate.Properties.MinValue = (decimal)TParaPrac.Instance.PartitionTableSizeMin;
-                this.spePartitionSkewRate.Properties.MaxValue = (decimal)TParaPrac.Instance.PartitionTableSizeMax;
+                this.spePartitionSkewRate.Properties.MinValue = (decimal)TParaPrac.Instance.PartitionSkewRateMin;
+                this.spePartitionSkewRate.Properties.MaxValue = (decimal)TParaPrac.Instance.PartitionSkewRateMax;
                 this.spePartitionSkewRate.Value = (decimal)TParaPrac.Instance.PartitionSkewRate;
 
                 // collect 'table size' setting
@@ -55,8 +55,8 @@ namespace ZenmeMex.Oracle.SQLab
                 this.spePartitionTableSize.Value = (decimal)TParaPrac.Instance.PartitionTableSize;
 
                 // collect table extents
-                this.speTableExtents.Properties.MinValue = (decimal)TParaPrac.Instance.PartitionTableSizeMin;
-                this.speTableExtents.Properties.MaxValue = (decimal)TParaPrac.Instance.PartitionTableSizeMax;
+                this.speTableExtents.Properties.MinValue = (decimal)TParaPrac.Instance.TableExtentsMin;
+                this.speTableExtents.Properties.MaxValue = (decimal)TParaPrac.Instance.TableExtentsMax;
                 this.speTableExtents.Value = (decimal)TParaPrac.Instance.TableExtents;
 
                 this.initHelp();
