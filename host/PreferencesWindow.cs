@@ -16,7 +16,7 @@ namespace SQLabHost
     /// </summary>
     public class PreferencesWindow : Form
     {
-        private readonly ListBox FPageList = new ListBox { Dock = DockStyle.Left, Width = 300, IntegralHeight = false };
+        private readonly ListBox FPageList = new ListBox { Dock = DockStyle.Left, Width = 360, IntegralHeight = false };
         private readonly Panel FPageHost = new Panel { Dock = DockStyle.Fill };
         private readonly List<KeyValuePair<string, ucPrefBase>> FPages = new List<KeyValuePair<string, ucPrefBase>>();
         private readonly List<ucPrefBase> FLoaded = new List<ucPrefBase>();
@@ -24,13 +24,22 @@ namespace SQLabHost
         public PreferencesWindow()
         {
             Text = "Preferences";
-            ClientSize = new Size(1020, 680);
+            ClientSize = new Size(1080, 680);
             StartPosition = FormStartPosition.CenterScreen;
 
             var idexInt = Add("Index Generation - Intelligence - Main", new ucPrefIdexInt());
             var idexOpt = Add("Index Generation - Intelligence - Index Option", new ucPrefIdexOpt());
             Add("Index Generation - Intelligence - Index Type", new ucPrefIdexTyp());
             Add("SQL Tuning Lab - Test Run", new ucPrefSQLLLabTestRunSettings());
+            var optzInt = Add("Optimization - Intelligence Level - Main", new ucPrefBaselineInt());
+            var optzOpt = Add("Optimization - Intelligence - Optimization", new ucPrefOptzOpt());
+            var optzApp = Add("Optimization - Intelligence - Optimization Approach Hints", new ucPrefOptzApp());
+            var optzQry = Add("Optimization - Intelligence - Query Transformation Hints", new ucPrefOptzQry());
+            var optzJon = Add("Optimization - Intelligence - Join Order Hints", new ucPrefOptzJon());
+            var optzAcc = Add("Optimization - Intelligence - Access Path Hints", new ucPrefOptzAcc());
+            var optzPll = Add("Optimization - Intelligence - Parallel Execution Hints", new ucPrefOptzPll());
+            var optzOth = Add("Optimization - Intelligence - Other Hints", new ucPrefOptzOth());
+            var quota = Add("Plan Control - Quota", new ucPrefBaselineQta());
             Add("Optimization - Best Practice - General", new ucPrefPracShow());
             Add("Optimization - Best Practice - Table", new ucPrefPracTbl());
             Add("Optimization - Best Practice - Index", new ucPrefPracIdx());
@@ -40,6 +49,23 @@ namespace SQLabHost
             // The index intelligence page's level and mode reach the index option page.
             idexInt.LevelChange = aLevel => Loaded(idexOpt).UpdateSetting(false, aLevel);
             idexInt.IndexIntChange = aIndexInt => Loaded(idexOpt).UpdateControl(aIndexInt);
+            // The optimization intelligence page's set, level and total quota reload the quota grid;
+            // its choice of predefined or custom reaches the quota page and unlocks or locks the hint pages.
+            optzInt.LevelChange = (aCustom, aSetName, aLevelName, aTotalQuota) => Loaded(quota).UpdateSetting(aCustom, aSetName, aLevelName, aTotalQuota);
+            optzInt.OptzIntChange = aOptzInt =>
+            {
+                Loaded(quota).UpdateControl(aOptzInt);
+                Loaded(optzOpt).UpdateControl(aOptzInt);
+                Loaded(optzApp).UpdateControl(aOptzInt);
+                Loaded(optzQry).UpdateControl(aOptzInt);
+                Loaded(optzJon).UpdateControl(aOptzInt);
+                Loaded(optzAcc).UpdateControl(aOptzInt);
+                Loaded(optzPll).UpdateControl(aOptzInt);
+                Loaded(optzOth).UpdateControl(aOptzInt);
+            };
+            // A hint or quota page shown before the intelligence page takes its lock from it.
+            foreach (ucPrefBase page in new ucPrefBase[] { optzOpt, optzApp, optzQry, optzJon, optzAcc, optzPll, optzOth, quota })
+                page.ParentChanged += delegate { Loaded(optzInt); };
 
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40 };
             var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };

@@ -154,8 +154,9 @@ namespace ZenmeMex.Oracle.SQLab
         /// </summary>
         private void UpdateUI()
         {
-            // Both branches make the grid read-only, remove the cell editors and disable the total
-            // quota; only the "(Cannot be modified)" warning depends on the Custom mode.
+            // A predefined set shows its hints read-only, without cell editors, under "(Cannot be
+            // modified)"; Custom lets Enabled, Quota and Quota In Rule be edited. The total quota
+            // is disabled in both: it comes from the intelligence page.
             if (CustomIntelligence != "Custom")
             {
                 gridViewBaselineHints.OptionsBehavior.Editable = false;
@@ -172,10 +173,10 @@ namespace ZenmeMex.Oracle.SQLab
             }
             else
             {
-                gridViewBaselineHints.OptionsBehavior.Editable = false;
-                grdcolEnabled.ColumnEdit = null;
-                grdcolQuota.ColumnEdit = null;
-                grdcolQuotaInRule.ColumnEdit = null;
+                gridViewBaselineHints.OptionsBehavior.Editable = true;
+                grdcolEnabled.ColumnEdit = repositoryItemCheckEdit_Enabled;
+                grdcolQuota.ColumnEdit = repositoryItemSpinEdit_Quota;
+                grdcolQuotaInRule.ColumnEdit = repositoryItemSpinEdit_QuotaInRule;
                 
                 lblWarningHints.Visible = false;
 
@@ -815,6 +816,7 @@ namespace ZenmeMex.Oracle.SQLab
             this.grpContent.Controls.Add(this.popupContainerControl_HintDescription);
             this.grpContent.Controls.Add(this.lblWarningHints);
             this.grpContent.Controls.Add(this.gridControlBaselineHints);
+            this.grpContent.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grpContent.Padding = new System.Windows.Forms.Padding(0);
             this.grpContent.Text = "Hints and Quotas";
             // 
