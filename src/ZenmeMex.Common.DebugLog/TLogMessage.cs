@@ -10,11 +10,7 @@ namespace ZenmeMex.Common.DebugLog
     public static class TLogMessage
     {
         private static readonly object FLock = new object();
-
-        public static string LogFile
-        {
-            get { return Path.Combine(TCommon.GetApplicationData(), "SQLab.log"); }
-        }
+        private static readonly string FLogFile = Path.Combine(TCommon.GetApplicationData(), "SQLab.log");
 
         public static void SendLog(LogCategory aCategory, string aText)
         {
@@ -35,7 +31,7 @@ namespace ZenmeMex.Common.DebugLog
         {
             lock (FLock)
             {
-                File.AppendAllText(LogFile, string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1} [{2}] {3}{4}",
+                File.AppendAllText(FLogFile, string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} {1} [{2}] {3}{4}",
                     DateTime.Now, aLevel, aCategory, aText, Environment.NewLine));
             }
         }
