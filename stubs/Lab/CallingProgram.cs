@@ -1,10 +1,9 @@
 // STAND-IN: the calling program, another program that starts this one to tune SQL for one of its
 // modules and takes the tuned SQL back (TCmdLineProcessor's other side). It prints what it receives.
-// It lives in the host, not in stubs/, because only the start's lab mode uses it.
 using System;
 using ZenmeMex.Common.Business.Integration;
 
-namespace SQLabHost
+namespace ZenmeMex.Oracle.SQLab
 {
     /// <summary>
     /// Stand-in for the calling program: it opened one module per lab tab, numbered as the tab, and
