@@ -1,7 +1,10 @@
+using System;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SQLabHost;
 using Xunit;
+using ZenmeMex.Common;
 using ZenmeMex.Oracle.Common;
 using ZenmeMex.Oracle.ConnectionPoolWrapper;
 using ZenmeMex.Oracle.SQLab;
@@ -122,6 +125,25 @@ namespace SQLab.Tests
             Assert.Equal("T", TConnectionManager.GetStrParameterValue(Key.SQLabTestRun_IgnoreRowCountMismatchedBecauseOfDifferentPlans));
             var again = new PreferencesWindow().Select("SQL Tuning Lab - Test Run");
             Assert.Equal(500m, Part<SpinEdit>(again, "speNumRowRetrieve").Value);
+        }
+
+        [Fact]
+        public void AClickOnAnInformationIconLeavesItsPopupShownWithItsHeader()
+        {
+            var window = new PreferencesWindow();
+            window.Show();
+            var page = window.Select("SQL Tuning Lab - Test Run");
+            Application.DoEvents();
+            // The click as the window delivers it: the left button's down and up messages.
+            Control icon = Part<PictureEdit>(page, "imgDefaultThresholdToRun_Second");
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int msg in new[] { 0x201, 0x202 })
+                wndProc.Invoke(icon, new object[] { Message.Create(icon.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)0x00050005) });
+            Application.DoEvents();
+
+            Assert.True(Part<DevExpressPopupContainerControl>(page, "popInformation").Visible);
+            Assert.Equal(rcSQLab.TestRunSettings_Info_DefaultThresholdForRunSecondTime_Header, Part<LabelControl>(page, "lblInformation_Header").Text);
+            window.Close();
         }
 
         [Fact]
