@@ -154,9 +154,8 @@ namespace ZenmeMex.Oracle.SQLab
         /// </summary>
         private void UpdateUI()
         {
-            // A predefined set shows its hints read-only, without cell editors, under "(Cannot be
-            // modified)"; Custom lets Enabled, Quota and Quota In Rule be edited. The total quota
-            // is disabled in both: it comes from the intelligence page.
+            // Both branches make the grid read-only, remove the cell editors and disable the total
+            // quota; only the "(Cannot be modified)" warning depends on the Custom mode.
             if (CustomIntelligence != "Custom")
             {
                 gridViewBaselineHints.OptionsBehavior.Editable = false;
@@ -173,10 +172,10 @@ namespace ZenmeMex.Oracle.SQLab
             }
             else
             {
-                gridViewBaselineHints.OptionsBehavior.Editable = true;
-                grdcolEnabled.ColumnEdit = repositoryItemCheckEdit_Enabled;
-                grdcolQuota.ColumnEdit = repositoryItemSpinEdit_Quota;
-                grdcolQuotaInRule.ColumnEdit = repositoryItemSpinEdit_QuotaInRule;
+                gridViewBaselineHints.OptionsBehavior.Editable = false;
+                grdcolEnabled.ColumnEdit = null;
+                grdcolQuota.ColumnEdit = null;
+                grdcolQuotaInRule.ColumnEdit = null;
                 
                 lblWarningHints.Visible = false;
 

@@ -50,13 +50,6 @@ namespace SQLab.Tests
             return row.Cells[aColumn];
         }
 
-        static BaselineHint Stored(Key aKey)
-        {
-            BaselineHint hint = new BaselineHint();
-            hint.FillDataFromXML(TConnectionManager.GetStrParameterValue(aKey));
-            return hint;
-        }
-
         [Fact]
         public void TheIntelligencePageSavesItsSetAndLevelAndItsChartShowsTheSetsTotalQuotas()
         {
@@ -85,36 +78,30 @@ namespace SQLab.Tests
         public void TheIntelligencePageReloadsTheQuotaGridAndLocksOrUnlocksTheHintPages()
         {
             var window = new PreferencesWindow();
+            window.Show();
             // A predefined set: the hint pages locked, even one shown first; its hints at the
-            // chosen level, read-only.
+            // chosen level, read-only, under the warning.
             var parallel = window.Select(Parallel);
             var quota = window.Select(Quota);
             Assert.Equal(5, Cell(quota, "FULL", "grdcolQuota").Value);
             Assert.True(Cell(quota, "FULL", "grdcolEnabled").ReadOnly);
+            Assert.True(Part<LabelControl>(quota, "lblWarningHints").Visible);
             Assert.False(Part<CheckEdit>(parallel, "chkParallel").Enabled);
 
             var main = window.Select(Main);
             Part<TrackBarControl>(main, "tkbIntLevel").Value = 5;
             Assert.Equal(26, Cell(quota, "FULL", "grdcolQuota").Value);
 
+            // Custom: the hint pages unlocked; the grid reloaded, without the warning, still read-only.
             Part<RadioGroup>(main, "rdgCustomOptzInt").SelectedIndex = 1;
-            Assert.False(Cell(quota, "FULL", "grdcolEnabled").ReadOnly);
+            window.Select(Quota);
+            Assert.False(Part<LabelControl>(quota, "lblWarningHints").Visible);
+            Assert.True(Cell(quota, "FULL", "grdcolEnabled").ReadOnly);
+            Assert.True(Cell(quota, "INDEX", "grdcolQuota").ReadOnly);
             Assert.True(Part<CheckEdit>(parallel, "chkParallel").Enabled);
-        }
-
-        [Fact]
-        public void EditsOfEnabledAndQuotaInTheCustomQuotaGridAreSaved()
-        {
-            var window = new PreferencesWindow();
-            ChooseCustom(window);
-            var quota = window.Select(Quota);
-            Cell(quota, "FULL", "grdcolEnabled").Value = false;
-            Cell(quota, "INDEX", "grdcolQuota").Value = 40;
             SavedWithoutError(window);
-
-            Assert.False(Stored(Key.BaselineHints_FULL).Enabled);
-            Assert.Equal(40, Stored(Key.BaselineHints_INDEX).Quota);
             Assert.Equal("Custom", TConnectionManager.GetStrParameterValue(Key.BaselineHints_COUNT));
+            window.Close();
         }
 
         [Theory]

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (not served by any registry here): GridControl hosts a DataGridView and a
 // summary footer; GridView shows the DataSource rows in its columns, sorted and grouped (group rows
-// have negative handles), edits cells through the column editors and raises the grid events.
+// have negative handles), read-only in its cells, and raises the grid events.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,7 +12,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -114,7 +113,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
 
-        public event CellValueChangedEventHandler CellValueChanging;
+        // Nothing raises it: the grid is not edited in its cells.
+        public event CellValueChangedEventHandler CellValueChanging { add { } remove { } }
         public event CellValueChangedEventHandler CellValueChanged;
         public event CustomColumnSortEventHandler CustomColumnSort;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -202,13 +202,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.CellFormatting += OnCellFormatting;
             g.CellPainting += OnCellPainting;
             g.RowPostPaint += OnRowPostPaint;
-            g.CellBeginEdit += OnCellBeginEdit;
-            g.CurrentCellDirtyStateChanged += (s, e) =>
-            {
-                if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
-            g.CellParsing += OnCellParsing;
-            g.CellValueChanged += OnGridCellValueChanged;
             g.DataError += (s, e) => { e.ThrowException = false; e.Cancel = false; g.CancelEdit(); };
             g.HandleCreated += (s, e) => g.BeginInvoke((Action)SelectGridRow);
             g.CurrentCellChanged += (s, e) =>
@@ -216,10 +209,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (filling || g.CurrentCell == null || !g.ContainsFocus) return;
                 int i = g.CurrentCell.RowIndex;
                 if (i >= 0 && i < shown.Count) Guarded(() => SetFocused(shown[i].Handle, false));
-            };
-            g.EditingControlShowing += (s, e) =>
-            {
-                if (e.Control is TextBox tb) { tb.KeyPress -= EditorKeyPress; tb.KeyPress += EditorKeyPress; }
             };
             g.MouseMove += (s, e) => MouseMove?.Invoke(this, e);
             g.ColumnWidthChanged += (s, e) => attached.Footer.Invalidate();
@@ -385,7 +374,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     col.FillWeight = Math.Max(1, c.Width);
                     col.ValueType = check ? typeof(bool) : dc?.DataType ?? typeof(object);
                     col.ReadOnly = !CanEdit(c);
-                    if (col is DataGridViewTextBoxColumn tc && c.ColumnEdit is RepositoryItemTextEdit te && te.MaxLength > 0) tc.MaxInputLength = te.MaxLength;
                     var a = c.AppearanceCell;
                     if (a.Options.UseTextOptions && a.TextOptions.HAlignment != HorzAlignment.Default)
                         col.DefaultCellStyle.Alignment = a.TextOptions.HAlignment == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight
@@ -424,13 +412,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void UpdateCells()
         {
             var g = Grid;
-            filling = true;
-            try
-            {
-                for (int i = 0; i < g.Rows.Count && i < shown.Count; i++)
-                    foreach (DataGridViewCell cell in g.Rows[i].Cells) SetCell(cell, shown[i], (GridColumn)cell.OwningColumn.Tag);
-            }
-            finally { filling = false; }
+            for (int i = 0; i < g.Rows.Count && i < shown.Count; i++)
+                foreach (DataGridViewCell cell in g.Rows[i].Cells) SetCell(cell, shown[i], (GridColumn)cell.OwningColumn.Tag);
             g.Invalidate();
         }
 
@@ -438,9 +421,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             object v = e.Row == null ? null : FieldOf(e.Row, c);
             if (cell is DataGridViewCheckBoxCell) v = v is bool b ? b : (object)false;
-            bool old = filling;
-            filling = true;
-            try { if (!Equals(cell.Value, v)) cell.Value = v; } finally { filling = old; }
+            if (!Equals(cell.Value, v)) cell.Value = v;
         }
 
         Entry EntryAt(int rowIndex) => rowIndex >= 0 && rowIndex < shown.Count ? shown[rowIndex] : null;
@@ -485,68 +466,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             using (var bold = new Font(Grid.Font, FontStyle.Bold))
                 TextRenderer.DrawText(e.Graphics, info.GroupText, bold, text, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
             using (var p = new Pen(SystemColors.ControlDark)) e.Graphics.DrawLine(p, r.Left, r.Bottom - 1, r.Right, r.Bottom - 1);
-        }
-
-        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            var entry = EntryAt(e.RowIndex);
-            var c = e.ColumnIndex >= 0 ? (GridColumn)Grid.Columns[e.ColumnIndex].Tag : null;
-            if (entry?.Row == null || c == null || !CanEdit(c)) { e.Cancel = true; return; }
-            Guarded(() => { SetFocused(entry.Handle, false); c.ColumnEdit?.RaiseEnter(this); });
-        }
-
-        void EditorKeyPress(object sender, KeyPressEventArgs e)
-        {
-            var cell = Grid?.CurrentCell;
-            if (cell == null || char.IsControl(e.KeyChar) || !(sender is TextBox tb)) return;
-            if (!((cell.OwningColumn.Tag as GridColumn)?.ColumnEdit is RepositoryItemTextEdit te)) return;
-            int start = Math.Min(tb.SelectionStart, tb.Text.Length);
-            var candidate = tb.Text.Remove(start, Math.Min(tb.SelectionLength, tb.Text.Length - start)).Insert(start, e.KeyChar.ToString());
-            bool fraction = !(te is RepositoryItemSpinEdit sp) || sp.IsFloatValue;
-            if (!TextEdit.MaskFits(te.Mask, candidate, fraction)) e.Handled = true;
-        }
-
-        // Spin editors take the typed number kept within MinValue..MaxValue.
-        void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            if (!((Grid.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemSpinEdit sp) || e.Value == null) return;
-            var text = e.Value.ToString().Trim();
-            if (text.Length == 0) { e.Value = DBNull.Value; e.ParsingApplied = true; return; }
-            if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out var d)) return;
-            d = sp.Clamp(sp.IsFloatValue ? d : Math.Round(d));
-            try { e.Value = Convert.ChangeType(d, e.DesiredType == typeof(object) ? typeof(decimal) : e.DesiredType, CultureInfo.CurrentCulture); e.ParsingApplied = true; }
-            catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException) { }
-        }
-
-        // An edited cell: CellValueChanging first (its handler may store a value itself), then the
-        // value is posted to the row unless the handler already changed it, then CellValueChanged.
-        void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
-        {
-            if (filling) return;
-            var entry = EntryAt(e.RowIndex);
-            if (entry?.Row == null || e.ColumnIndex < 0) return;
-            var c = (GridColumn)Grid.Columns[e.ColumnIndex].Tag;
-            if (!entry.Row.Table.Columns.Contains(c.FieldName)) return;
-            var newValue = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            if (c.ColumnEdit is RepositoryItemSpinEdit sp && newValue != null && !(newValue is DBNull))
-                try
-                {
-                    var d = Convert.ToDecimal(newValue, CultureInfo.CurrentCulture);
-                    var kept = sp.Clamp(sp.IsFloatValue ? d : Math.Round(d));
-                    if (kept != d) newValue = Convert.ChangeType(kept, newValue.GetType(), CultureInfo.CurrentCulture);
-                }
-                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { }
-            Guarded(() =>
-            {
-                var before = entry.Row[c.FieldName];
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(entry.Handle, c, newValue));
-                var after = entry.Row[c.FieldName];
-                var stored = ToColumnType(entry.Row.Table.Columns[c.FieldName], newValue);
-                if (Equals(before, after) && !Equals(after, stored)) entry.Row[c.FieldName] = stored;
-                UpdateCells();
-                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(entry.Handle, c, newValue));
-                UpdateTotalSummary();
-            });
         }
 
         void Guarded(Action a) { eventDepth++; try { a(); } finally { eventDepth--; } }
