@@ -225,8 +225,10 @@ namespace DevExpress.XtraCharts
                         TextRenderer.DrawText(g, Fmt(s.Points[i].Value), font, new Rectangle(pts[i].X - 40, pts[i].Y - font.Height - 6, 80, font.Height), ForeColor, TextFormatFlags.HorizontalCenter);
             }
 
+            // Each entry is a 20-pixel line mark and its name, with 20 pixels between entries.
+            int legendW = named.Sum(s => 40 + TextRenderer.MeasureText(s.Name, font).Width) - 20;
             int lx = Legend.AlignmentHorizontal <= LegendAlignmentHorizontal.Left ? plot.Left
-                   : Legend.AlignmentHorizontal == LegendAlignmentHorizontal.Center ? plot.Left + plot.Width / 2 - 60 : plot.Right - 120;
+                   : Legend.AlignmentHorizontal == LegendAlignmentHorizontal.Center ? plot.Left + plot.Width / 2 - 60 : plot.Right - legendW;
             foreach (var s in named)
             {
                 var c = Or((s.View as LineSeriesView)?.Color ?? Color.Empty, Palette[Series.IndexOf(s) % Palette.Length]);

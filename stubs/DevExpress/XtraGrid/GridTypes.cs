@@ -14,16 +14,9 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
+    public enum SummaryItemType { Custom }
 
-    public class CustomSummaryEventArgs : EventArgs
-    {
-        public object Item { get; internal set; }
-        public CustomSummaryProcess SummaryProcess { get; internal set; }
-        public object FieldValue { get; internal set; }
-        public object TotalValue { get; set; }
-    }
+    public class CustomSummaryEventArgs : EventArgs { }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }
 
@@ -33,19 +26,13 @@ namespace DevExpress.XtraGrid
 
     public class GridSummaryItem
     {
-        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
-        internal SummaryItemType SummaryType { get; }
-        internal string FieldName { get; }
-        internal string DisplayFormat { get; }
-        internal object Tag { get; set; }
-        internal string Text = "";
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { }
     }
 
     public class ViewRepositoryCollection : Internal.ListBase<BaseView> { }

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress (not served by any registry here): GridControl hosts a DataGridView and a
-// summary footer; GridView shows the DataSource rows in its columns, sorted and grouped (group rows
+// Stand-in for DevExpress (not served by any registry here): GridControl hosts a DataGridView, with
+// no footer; GridView shows the DataSource rows in its columns, sorted and grouped (group rows
 // have negative handles), read-only in its cells, and raises the grid events.
 using System;
 using System.Collections;
@@ -23,7 +23,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : Control, ISupportInitialize
     {
         internal readonly DataGridView Table = new DataGridView();
-        internal readonly Control Footer = new FooterBar();
         object dataSource;
         string dataMember = "";
         BaseView mainView;
@@ -32,12 +31,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Table.Dock = DockStyle.Fill;
-            Footer.Dock = DockStyle.Bottom;
-            Footer.Height = 20;
-            Footer.Visible = false;
             Controls.Add(Table);
-            Controls.Add(Footer);
-            Footer.Paint += (s, e) => (mainView as GridView)?.PaintFooter(e.Graphics);
         }
         protected override Size DefaultSize => new Size(400, 200);
 
@@ -66,11 +60,6 @@ namespace DevExpress.XtraGrid
         }
         void ISupportInitialize.BeginInit() => initCount++;
         void ISupportInitialize.EndInit() { if (initCount > 0 && --initCount == 0) RefreshDataSource(); }
-
-        sealed class FooterBar : Control
-        {
-            public FooterBar() { SetStyle(ControlStyles.ResizeRedraw, true); BackColor = SystemColors.Control; }
-        }
     }
 }
 
@@ -119,7 +108,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomColumnSortEventHandler CustomColumnSort;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
-        public event CustomSummaryEventHandler CustomSummaryCalculate;
+        // Nothing raises it: the footer, where summaries show, is off, as in the library by default.
+        public event CustomSummaryEventHandler CustomSummaryCalculate { add { } remove { } }
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event MouseEventHandler MouseMove;
 
@@ -211,8 +201,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (i >= 0 && i < shown.Count) Guarded(() => SetFocused(shown[i].Handle, false));
             };
             g.MouseMove += (s, e) => MouseMove?.Invoke(this, e);
-            g.ColumnWidthChanged += (s, e) => attached.Footer.Invalidate();
-            g.Scroll += (s, e) => attached.Footer.Invalidate();
             LayoutChanged();
         }
 
@@ -250,7 +238,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             else Fill();
             if (focused != InvalidRowHandle && !shown.Exists(x => x.Handle == focused))
                 SetFocused(focused >= 0 && dataEntries.Count > 0 ? dataEntries.Count - 1 : InvalidRowHandle, true);
-            UpdateTotalSummary();
         }
 
         public void RefreshRowCell(int rowHandle, GridColumn column)
@@ -406,7 +393,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             finally { filling = false; }
             SelectGridRow();
-            attached.Footer.Visible = Columns.Any(c => c.Summary.Count > 0);
         }
 
         void UpdateCells()
@@ -470,54 +456,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Guarded(Action a) { eventDepth++; try { a(); } finally { eventDepth--; } }
 
-        // ---------- summaries ----------
-        public void UpdateTotalSummary()
-        {
-            foreach (var c in Columns)
-                foreach (var item in c.Summary)
-                {
-                    var field = string.IsNullOrEmpty(item.FieldName) ? c.FieldName : item.FieldName;
-                    var values = dataEntries.Select(x => x.Row.Table.Columns.Contains(field) ? x.Row[field] : null).Select(v => v is DBNull ? null : v).ToList();
-                    object total = null;
-                    var nums = values.Where(v => v != null).Select(v => { try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch (Exception) { return 0m; } }).ToList();
-                    switch (item.SummaryType)
-                    {
-                        case SummaryItemType.Sum: total = nums.Sum(); break;
-                        case SummaryItemType.Count: total = values.Count; break;
-                        case SummaryItemType.Min: total = nums.Count > 0 ? nums.Min() : (object)null; break;
-                        case SummaryItemType.Max: total = nums.Count > 0 ? nums.Max() : (object)null; break;
-                        case SummaryItemType.Average: total = nums.Count > 0 ? nums.Average() : (object)null; break;
-                        case SummaryItemType.Custom:
-                            var args = new CustomSummaryEventArgs { Item = item, SummaryProcess = CustomSummaryProcess.Start };
-                            CustomSummaryCalculate?.Invoke(this, args);
-                            args.SummaryProcess = CustomSummaryProcess.Calculate;
-                            foreach (var v in values) { args.FieldValue = v; CustomSummaryCalculate?.Invoke(this, args); }
-                            args.SummaryProcess = CustomSummaryProcess.Finalize;
-                            args.FieldValue = null;
-                            CustomSummaryCalculate?.Invoke(this, args);
-                            total = args.TotalValue;
-                            break;
-                    }
-                    item.Text = item.SummaryType == SummaryItemType.None ? "" : new FormatInfo { FormatType = FormatType.Custom, FormatString = item.DisplayFormat ?? "{0}" }.Format(total ?? "");
-                }
-            attached?.Footer.Invalidate();
-        }
-
-        internal void PaintFooter(Graphics g)
-        {
-            var grid = Grid;
-            if (grid == null) return;
-            foreach (DataGridViewColumn col in grid.Columns)
-            {
-                var c = (GridColumn)col.Tag;
-                if (c.Summary.Count == 0) continue;
-                var r = grid.GetColumnDisplayRectangle(col.Index, false);
-                if (r.Width <= 0) continue;
-                var text = string.Join("  ", c.Summary.Select(s => s.Text));
-                TextRenderer.DrawText(g, text, grid.Font, new Rectangle(r.X, 0, r.Width, attached.Footer.Height), SystemColors.ControlText,
-                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis |
-                    (col.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : TextFormatFlags.Left));
-            }
-        }
+        // The footer is not shown, so no summary value is worked out.
+        public void UpdateTotalSummary() { }
     }
 }
