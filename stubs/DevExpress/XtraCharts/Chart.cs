@@ -226,15 +226,16 @@ namespace DevExpress.XtraCharts
             }
 
             // Each entry is a 20-pixel line mark and its name, with 20 pixels between entries.
-            int legendW = named.Sum(s => 40 + TextRenderer.MeasureText(s.Name, font).Width) - 20;
+            var entryW = named.Select(s => 40 + TextRenderer.MeasureText(s.Name, font).Width).ToList();
             int lx = Legend.AlignmentHorizontal <= LegendAlignmentHorizontal.Left ? plot.Left
-                   : Legend.AlignmentHorizontal == LegendAlignmentHorizontal.Center ? plot.Left + plot.Width / 2 - 60 : plot.Right - legendW;
-            foreach (var s in named)
+                   : Legend.AlignmentHorizontal == LegendAlignmentHorizontal.Center ? plot.Left + plot.Width / 2 - 60 : plot.Right - (entryW.Sum() - 20);
+            for (int k = 0; k < named.Count; k++)
             {
+                var s = named[k];
                 var c = Or((s.View as LineSeriesView)?.Color ?? Color.Empty, Palette[Series.IndexOf(s) % Palette.Length]);
                 using (var pen = new Pen(c, 2)) g.DrawLine(pen, lx, 8 + font.Height / 2, lx + 16, 8 + font.Height / 2);
                 TextRenderer.DrawText(g, s.Name, font, new Point(lx + 20, 8), Or(Legend.TextColor, ForeColor));
-                lx += 40 + TextRenderer.MeasureText(s.Name, font).Width;
+                lx += entryW[k];
             }
 
             int X(int i) => args.Count <= 1 ? plot.Left + plot.Width / 2
