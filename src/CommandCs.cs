@@ -108,9 +108,9 @@ namespace ZenmeMex.Oracle.SQLab
 
                     aXW.WriteEndElement();
 
-                    // Any non-empty ID switches the message to an optimization queue import. The
-                    // IDs are compared to "" only, so a null ID counts as set and is written out.
-                    if (SectionID != "" || TaskID != "" || ScannedSQLID != "")
+                    // Any non-empty ID switches the message to an optimization queue import. An ID
+                    // left null counts as not set.
+                    if (!string.IsNullOrEmpty(SectionID) || !string.IsNullOrEmpty(TaskID) || !string.IsNullOrEmpty(ScannedSQLID))
                     {//OptQ
                          aXW.WriteStartElement(C_SQLabCommand.WorkflowControllerCommandType);
                          aXW.WriteValue(C_SQLabCommand.ImportOptQData);

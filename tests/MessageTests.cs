@@ -39,6 +39,10 @@ namespace SQLab.Tests
             Assert.Equal("dev", doc.Root.Element("ConnectionInfo").Value);
             Assert.Equal("True", doc.Root.Element("IsQAIT").Value);
             Assert.Equal("False", doc.Root.Element("OnReturnSQL").Value);
+
+            // IDs that were never set are not set either.
+            var unset = new TSQLabInfo_Open { SQLText = "select 1 from dual", ConnectionProfile = "dev" };
+            Assert.Equal("OpenTuningLab", XDocument.Parse(unset.toXML()).Root.Element("WorkflowControllerCommandType").Value);
         }
 
         [Fact]
