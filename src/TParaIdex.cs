@@ -67,7 +67,7 @@ namespace ZenmeMex.Oracle.SQLab
 
             try
             {
-                TConnectionManager.SetParameterValue(TParaBase.ParameterKey.IndexSelectivity, FIndexSelectivity.Value.ToString());
+                TConnectionManager.SetParameterValue(TParaBase.ParameterKey.IndexSelectivity, FIndexSelectivity.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
             }
             catch (Exception)
             {
@@ -139,8 +139,7 @@ namespace ZenmeMex.Oracle.SQLab
             else
                 TConnectionManager.SetParameterValue(TParaBase.ParameterKey.EvaluateIndex, "F");
 
-            // Writes whatever the setter last assigned, unless a later read of IndexNamePrefix
-            // replaced it with the stored value.
+            // Writes whatever the setter last assigned.
             TConnectionManager.SetParameterValue(TParaBase.ParameterKey.IndexNamePrefix, FIndexNamePrefix);
 
             // Unlike the other numeric writes, failures for the two search quotas are logged
@@ -166,9 +165,8 @@ namespace ZenmeMex.Oracle.SQLab
         }
 
         /// <summary>
-        /// Writes the cached fields as they are. Assign CustomIndexInt and IndexIntLevel and then
-        /// call this without reading those properties in between, because each getter reloads from
-        /// the store and discards an unsaved assignment.
+        /// Writes the cached fields as they are. Assign CustomIndexInt and IndexIntLevel before
+        /// calling this.
         /// </summary>
         public void SaveIntGroupValuesToReg()
         {
@@ -245,15 +243,14 @@ namespace ZenmeMex.Oracle.SQLab
 
         #region Properties
         /// <summary>
-        /// The getter always reloads from the store and overwrites the field. The setter changes
-        /// only the cached field, so a new value persists only through SaveIntGroupValuesToReg.
+        /// The getter always reads the store. The setter changes only the cached field, so a new
+        /// value persists only through SaveIntGroupValuesToReg.
         /// </summary>
         public string CustomIndexInt
         {
             get
             {
-                FCustomIndexInt = TConnectionManager.GetStrParameterValue(TParaBase.ParameterKey.CustomIndexInt);
-                return FCustomIndexInt;
+                return TConnectionManager.GetStrParameterValue(TParaBase.ParameterKey.CustomIndexInt);
             }
             set
             {
@@ -264,15 +261,13 @@ namespace ZenmeMex.Oracle.SQLab
             }
         }
         /// <summary>
-        /// Same caching rule as CustomIndexInt: a set value lives only until the next get or until
-        /// it is saved.
+        /// Same caching rule as CustomIndexInt: a set value is kept until it is saved.
         /// </summary>
         public int IndexIntLevel
         {
             get
             {
-                FIndexIntLevel = TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.IndexIntLelvel);
-                return FIndexIntLevel;
+                return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.IndexIntLelvel);
             }
             set
             {
@@ -381,14 +376,14 @@ namespace ZenmeMex.Oracle.SQLab
         }
 
         /// <summary>
-        /// Same rule as CustomIndexInt: the getter discards any unsaved assignment.
+        /// Same rule as CustomIndexInt: the getter gives the stored value and keeps any unsaved
+        /// assignment.
         /// </summary>
         public string IndexNamePrefix
         {
             get
             {
-                FIndexNamePrefix = TConnectionManager.GetStrParameterValue(TParaBase.ParameterKey.IndexNamePrefix);
-                return FIndexNamePrefix;
+                return TConnectionManager.GetStrParameterValue(TParaBase.ParameterKey.IndexNamePrefix);
             }
             set
             {
@@ -480,13 +475,13 @@ namespace ZenmeMex.Oracle.SQLab
         {
             get
             {
-                // decimal.TryParse uses the current culture. If parsing fails, including on a
-                // missing value, value stays 0, which is below the 0.001 minimum passed below.
+                // The text is read, and saved, with the invariant culture's decimal point. If parsing
+                // fails, including on a missing value, value stays 0, which is below the 0.001
+                // minimum passed below.
                 decimal value;
                 decimal.TryParse(TConnectionManager.GetStrParameterValue(TParaBase.ParameterKey.IndexSelectivity),
-                    out value);
-                // Range 0.001 to 1 in steps of 0.01. It is saved back through ToString, so the
-                // stored text follows the current culture's decimal separator.
+                    System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
+                // Range 0.001 to 1 in steps of 0.01.
                 FIndexSelectivity = new TParaBase.SpeProp(cIndexSelectivity, value, (decimal)0.001, 1, (decimal)0.01);
                 return FIndexSelectivity;
             }

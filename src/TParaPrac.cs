@@ -316,9 +316,10 @@ namespace ZenmeMex.Oracle.SQLab
         public void SaveShowPracticeToReg()
         {
             TLogMessage.SendLog(LogCategory.OtherInfo, "SaveShowPracticeToReg");
-            // FShowBestPractice stays null until ShowBestPractice has been read or assigned. The
-            // ChkProp writes itself, so this key is saved apart from the four group saves.
-            FShowBestPractice.SaveValueToReg();
+            // FShowBestPractice stays null until ShowBestPractice has been read or assigned, and
+            // then there is nothing to save. The ChkProp writes itself, so this key is saved apart
+            // from the four group saves.
+            FShowBestPractice?.SaveValueToReg();
         }
 
         /// <summary>
@@ -448,16 +449,14 @@ namespace ZenmeMex.Oracle.SQLab
         /// </summary>
         public int PartitionSkewRate
         {
-            // Each getter in this class reads the registry again and overwrites its backing field.
-            // A value assigned through a setter is held only in the field. If the getter runs
-            // before the matching group save, the assigned value is replaced by the stored one and
-            // lost. Set the value, save its group, and only then read it back.
+            // Each getter in this class reads the registry again. A value assigned through a
+            // setter is held only in the backing field until the matching group save writes it, so
+            // a read before that save gives the stored value and keeps the assigned one.
             get
             {
                 // Defaults to 40 when the key is absent. The default range is 1 to 100, read from
                 // the Min and Max keys.
-                FPartitionSkewRate = TParaBase.GetKeyIntValue(regHKCUPractice, cPartitionSkewRate, 40);
-                return FPartitionSkewRate;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cPartitionSkewRate, 40);
             }
             // The setter changes only the field and touches the registry never. Assigning an equal
             // value does nothing. The value persists only when SaveTableGroupValuesToReg runs.
@@ -501,8 +500,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // Defaults to 2, with a default range of 1 to 99999.
-                FPartitionTableSize = TParaBase.GetKeyIntValue(regHKCUPractice, cPartitionTableSize, 2);
-                return FPartitionTableSize;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cPartitionTableSize, 2);
             }
             set
             {
@@ -542,8 +540,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // Defaults to 10 extents, with a default range of 1 to 99999.
-                FTableExtents = TParaBase.GetKeyIntValue(regHKCUPractice, cTableExtents, 10);
-                return FTableExtents;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cTableExtents, 10);
             }
             set
             {
@@ -584,8 +581,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // Defaults to 20, with a default range of 1 to 100.
-                FIndexDeletedRowsPercent = TParaBase.GetKeyIntValue(regHKCUPractice, cIndexDeletedRowsPercent, 20);
-                return FIndexDeletedRowsPercent;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cIndexDeletedRowsPercent, 20);
             }
             set
             {
@@ -626,8 +622,7 @@ namespace ZenmeMex.Oracle.SQLab
             {
                 // Defaults to 10. The default maximum is 99999, not 100 as for the other
                 // percentages.
-                FIndexPagesFragmentation = TParaBase.GetKeyIntValue(regHKCUPractice, cIndexPagesFragmentation, 10);
-                return FIndexPagesFragmentation;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cIndexPagesFragmentation, 10);
             }
             set
             {
@@ -667,8 +662,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // A string setting, defaulting to "Compute". It is saved with the index group.
-                FComputeSelectivity = TParaBase.GetKeyStringValue(regHKCUPractice, cComputeSelectivity, "Compute");
-                return FComputeSelectivity;
+                return TParaBase.GetKeyStringValue(regHKCUPractice, cComputeSelectivity, "Compute");
             }
             set
             {
@@ -686,8 +680,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // Defaults to 20, with a default range of 1 to 100.
-                FWarningSelectivity = TParaBase.GetKeyIntValue(regHKCUPractice, cWarningSelectivity, 20);
-                return FWarningSelectivity;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cWarningSelectivity, 20);
             }
             set
             {
@@ -728,8 +721,7 @@ namespace ZenmeMex.Oracle.SQLab
             {
                 // A decimal, unlike the integer settings, so fractional percents such as 0.1 keep
                 // their precision.
-                FSamplePercent = TParaBase.GetKeyDecimalValue(regHKCUPractice, cSamplePercent, 0.1m);
-                return FSamplePercent;
+                return TParaBase.GetKeyDecimalValue(regHKCUPractice, cSamplePercent, 0.1m);
             }
             set
             {
@@ -770,8 +762,7 @@ namespace ZenmeMex.Oracle.SQLab
             {
                 // Defaults to 10, with a default range of 1 to 100. It is saved by
                 // SaveStatsGroupValuesToReg.
-                FWarningStaleStats = TParaBase.GetKeyIntValue(regHKCUPractice, cWarningStaleStats, 10);
-                return FWarningStaleStats;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cWarningStaleStats, 10);
             }
             set
             {
@@ -812,8 +803,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // Defaults to 10 blocks, with a default range of 1 to 99999.
-                FSmallTableBlocks = TParaBase.GetKeyIntValue(regHKCUPractice, cSmallTableBlocks, 10);
-                return FSmallTableBlocks;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cSmallTableBlocks, 10);
             }
             set
             {
@@ -853,8 +843,7 @@ namespace ZenmeMex.Oracle.SQLab
         {
             get
             {
-                FBigTableBlocks = TParaBase.GetKeyIntValue(regHKCUPractice, cBigTableBlocks, 200);
-                return FBigTableBlocks;
+                return TParaBase.GetKeyIntValue(regHKCUPractice, cBigTableBlocks, 200);
             }
             set
             {
@@ -889,8 +878,7 @@ namespace ZenmeMex.Oracle.SQLab
             get
             {
                 // Defaults to "Ignore" when the key is absent.
-                FCheckChainedRows = TParaBase.GetKeyStringValue(regHKCUPractice, cCheckChainedRows, "Ignore");
-                return FCheckChainedRows;
+                return TParaBase.GetKeyStringValue(regHKCUPractice, cCheckChainedRows, "Ignore");
             }
             set
             {
@@ -909,8 +897,7 @@ namespace ZenmeMex.Oracle.SQLab
             {
                 // Defaults to "Ignore". It is stored under the key "Determine Unbalance Index
                 // Tree" and saved with the index group.
-                FDetermineUnbalance = TParaBase.GetKeyStringValue(regHKCUPractice, cDeterminUnbalance, "Ignore");
-                return FDetermineUnbalance;
+                return TParaBase.GetKeyStringValue(regHKCUPractice, cDeterminUnbalance, "Ignore");
             }
             set
             {

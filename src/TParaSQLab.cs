@@ -440,8 +440,7 @@ namespace ZenmeMex.Oracle.SQLab
         // Like the other TestRun values, this is refreshed from the parameter store on each get.
         // SaveTestRunSettingsValues writes back the field, which holds whatever the last get or
         // set left there.
-        FTestRun_NumberOfRowsRetrieve = TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_NumberOfRowsRetrieve);
-        return FTestRun_NumberOfRowsRetrieve;
+        return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_NumberOfRowsRetrieve);
       }
       set
       {
@@ -454,8 +453,7 @@ namespace ZenmeMex.Oracle.SQLab
     {
       get
       {
-        FTestRun_ThresholdToRunSQLForSecondTime = TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_ThresholdToRunSQLForSecondTime);
-        return FTestRun_ThresholdToRunSQLForSecondTime;
+        return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_ThresholdToRunSQLForSecondTime);
       }
       set
       {
@@ -468,8 +466,7 @@ namespace ZenmeMex.Oracle.SQLab
     {
       get
       {
-        FTestRun_ThresholdToRunSQLForMultiTime = TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_ThresholdToRunSQLForMultiTime);
-        return FTestRun_ThresholdToRunSQLForMultiTime;
+        return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_ThresholdToRunSQLForMultiTime);
       }
       set
       {
@@ -482,8 +479,7 @@ namespace ZenmeMex.Oracle.SQLab
     {
       get
       {
-        FTestRun_RunSQLForMultiTime = TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_RunSQLForMultiTime);
-        return FTestRun_RunSQLForMultiTime;
+        return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_RunSQLForMultiTime);
       }
       set
       {
@@ -498,8 +494,7 @@ namespace ZenmeMex.Oracle.SQLab
       {
         // The stored flag is read back through GetBolParameterValue. SaveTestRunSettingsValues
         // writes it as "T" or "F".
-        FTestRun_IgnoreRowCountMismatched = TConnectionManager.GetBolParameterValue(TParaBase.ParameterKey.SQLabTestRun_IgnoreRowCountMismatchedBecauseOfDifferentPlans);
-        return FTestRun_IgnoreRowCountMismatched;
+        return TConnectionManager.GetBolParameterValue(TParaBase.ParameterKey.SQLabTestRun_IgnoreRowCountMismatchedBecauseOfDifferentPlans);
       }
       set
       {
@@ -514,8 +509,7 @@ namespace ZenmeMex.Oracle.SQLab
       {
         // The parameter key is spelled TermianteSQLWhenLongerThanPercentageOfOriginalSQL.
         // SaveTestRunSettingsValues uses the same key, so reads and writes meet.
-        FTestRun_TerminateSQLWhenLongerThanPercentageOriSQL = TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_TermianteSQLWhenLongerThanPercentageOfOriginalSQL);
-        return FTestRun_TerminateSQLWhenLongerThanPercentageOriSQL;
+        return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_TermianteSQLWhenLongerThanPercentageOfOriginalSQL);
       }
       set
       {
@@ -574,7 +568,7 @@ namespace ZenmeMex.Oracle.SQLab
     public void SaveTestRunSettingsValues()
     {
       // The values are written from the backing fields, not from the properties. Reading a
-      // property here would reload the stored value and discard any value set since.
+      // property here would give the stored value, not a value set since.
       TConnectionManager.SetParameterValue(TParaBase.ParameterKey.SQLabTestRun_NumberOfRowsRetrieve, FTestRun_NumberOfRowsRetrieve.ToString());
       TConnectionManager.SetParameterValue(TParaBase.ParameterKey.SQLabTestRun_ThresholdToRunSQLForSecondTime, FTestRun_ThresholdToRunSQLForSecondTime.ToString());
       TConnectionManager.SetParameterValue(TParaBase.ParameterKey.SQLabTestRun_ThresholdToRunSQLForMultiTime, FTestRun_ThresholdToRunSQLForMultiTime.ToString());

@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using DevExpress.XtraEditors;
 using SQLabHost;
@@ -46,6 +47,10 @@ namespace SQLab.Tests
 
             Assert.Equal(1, (int)Stored("Show Best Practice"));
             Assert.True(Part<CheckEdit>(new PreferencesWindow().Select(General), "chkShowBestPractice").Checked);
+
+            // As at a start, before the value was ever read: nothing to save, and no failure.
+            ((TParaPrac)Activator.CreateInstance(typeof(TParaPrac), true)).SaveShowPracticeToReg();
+            Assert.Equal(1, (int)Stored("Show Best Practice"));
         }
 
         [Fact]
@@ -65,6 +70,12 @@ namespace SQLab.Tests
             var again = new PreferencesWindow().Select(Table);
             Assert.Equal("Check", Part<ImageComboBoxEdit>(again, "cmbChainedRows").EditValue);
             Assert.Equal(25m, Part<SpinEdit>(again, "speTableExtents").Value);
+
+            // A value read back before its group is saved is still the one saved.
+            TParaPrac.Instance.TableExtents = 30;
+            Assert.Equal(25, TParaPrac.Instance.TableExtents);
+            TParaPrac.Instance.SaveTableGroupValuesToReg();
+            Assert.Equal(30, (int)Stored("Table Extents"));
         }
 
         [Fact]
