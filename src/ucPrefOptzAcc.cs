@@ -98,7 +98,7 @@ namespace ZenmeMex.Oracle.SQLab
 				SetCheckBox(chkIndexSSDesc, TParaOptz.Instance.HintIndexSSDesc);
 				SetCheckBox(chkNativeFullOuterJoin, TParaOptz.Instance.HintNativeFullOuterJoin);
 				SetCheckBox(chkNoNativeFullOuterJoin, TParaOptz.Instance.HintNoNativeFullOuterJoin);
-
+				initHelp();
 				aErrMsg = "";
 				return true;
 			}
@@ -171,9 +171,6 @@ namespace ZenmeMex.Oracle.SQLab
 				// Runs only after all 17 values are assigned. If an assignment throws part way,
 				// the earlier values stay changed on the singleton and this call is skipped.
 				TParaOptz.Instance.SaveAccGroupValuesToReg();
-				// The help provider gets its namespace and topic only here, so help is attached
-				// only after a save that gets past the early return.
-				initHelp();
 				aErrMsg = "";
 
 				return true;

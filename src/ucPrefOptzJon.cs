@@ -45,7 +45,7 @@ namespace ZenmeMex.Oracle.SQLab
                 SetCheckBox(chkNLAJ, TParaOptz.Instance.HintNLAJ);
                 SetCheckBox(chkOrdered, TParaOptz.Instance.HintOrdered);
                 SetCheckBox(chkStar, TParaOptz.Instance.HintStar);
-              
+                initHelp();
                 aErrMsg = "";
                 return true;
             }

@@ -43,7 +43,7 @@ namespace ZenmeMex.Oracle.SQLab {
                 SetCheckBox(chkOptTransformQuery, TParaOptz.Instance.OptTransformQuery);
 
                 SetRadioGroup(rdgOptJoin, TParaOptz.Instance.OptTableJoin);
-
+                initHelp();
                 aErrMsg = "";
 
                 return true;
@@ -63,8 +63,6 @@ namespace ZenmeMex.Oracle.SQLab {
                     aErrMsg = rcLabPre.TransformationLevelIsIncorrect;
                     return ValidateResult.Fail;
                 }
-                // Help is assigned only when validation passes.
-                initHelp();
                 aErrMsg = "";
                 return ValidateResult.Pass;
             } catch (Exception exc) {

@@ -68,7 +68,7 @@ namespace ZenmeMex.Oracle.SQLab
 				SetCheckBox(chkModelMinAnalysis, TParaOptz.Instance.ModelMinAnalysis);
 				SetCheckBox(chkPXJoinFilter, TParaOptz.Instance.PXJoinFilter);
 				SetCheckBox(chkNoPXJoinFilter, TParaOptz.Instance.NoPXJoinFilter);
-
+				initHelp();
 				aErrMsg = "";
 				return true;
 			}

@@ -117,6 +117,7 @@ namespace SQLab.Tests
             var window = new PreferencesWindow();
             ChooseCustom(window);
             var page = window.Select(aCaption);
+            Assert.Equal(TOracleCommon.GetOracleHelpFile(), Part<HelpProvider>(page, "hpOptions").HelpNamespace);
             Assert.True(Part<CheckEdit>(page, aCheck).Enabled);
             Part<CheckEdit>(page, aCheck).Checked = true;
             SavedWithoutError(window);
