@@ -311,22 +311,24 @@ namespace ZenmeMex.Oracle.SQLab
         /// <summary>
         /// Builds the baseline hint set for the given set and level and stores it in
         /// FBaselineHints. A preset set begins from the embedded XML. A custom set reads each hint
-        /// from its own key in the store. aLevelName must parse as an integer, or int.Parse throws
-        /// before either path runs.
+        /// from its own key in the store. A level name that is no integer counts as level 0, which
+        /// no preset has.
         /// </summary>
         public BaselineHints LoadBaselineHintsFromRegistry(string aCustomIntelligence, string aSetName, string aLevelName, bool aForceOverwriteWithDefaultValue)
         {
             BaselineHints resBHints = new BaselineHints();
             string rcBHintValue = string.Empty;
+            int iLevel;
+            int.TryParse(aLevelName, out iLevel);
             //Switch Between Int Set
-            rcBHintValue = GetBaselineIntXML(aSetName, int.Parse(aLevelName));
+            rcBHintValue = GetBaselineIntXML(aSetName, iLevel);
 
             // A non-empty result means a preset set was chosen. An empty result means the set name
             // is custom or unknown.
             if (!string.IsNullOrEmpty(rcBHintValue))
             {
                 #region Baseline Int Set selected
-                BaselineHints BHintsFromRC = new BaselineHints(rcBHintValue, int.Parse(aLevelName));
+                BaselineHints BHintsFromRC = new BaselineHints(rcBHintValue, iLevel);
 
                 // The default total quota for this set and level is used as the base when a hint
                 // carries no fixed quota. A value of 0 or less turns off the percentage

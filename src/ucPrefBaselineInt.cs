@@ -375,7 +375,9 @@ namespace ZenmeMex.Oracle.SQLab
 		private void AddLabels()
 		{
 			this.pnlCustomTrackBar1.SuspendLayout();
-			// Clearing drops the old level labels. The track bar itself is added back.
+			// The old level labels are disposed and cleared. The track bar itself is added back.
+			for (int i = this.pnlCustomTrackBar1.Controls.Count - 1; i >= 0; i--)
+				if (this.pnlCustomTrackBar1.Controls[i] != this.tkbIntLevel) this.pnlCustomTrackBar1.Controls[i].Dispose();
 			this.pnlCustomTrackBar1.Controls.Clear();
 			this.pnlCustomTrackBar1.Controls.Add(this.tkbIntLevel);
 			if (this.FLevelNames != null && this.FLevelNames.Count > 0)
@@ -484,18 +486,18 @@ namespace ZenmeMex.Oracle.SQLab
 			string result = string.Empty;
 			try
 			{
+				result = rcIntelligenceSettings.BaselineIntelligence;
 				if (System.IO.File.Exists(filePath))
 				{
 					// Any file of this name in the application folder is removed. The XML always
-					// comes from the embedded resource.
+					// comes from the embedded resource, also when the file cannot be removed.
 					System.IO.File.Delete(filePath);
 				}
-				result = rcIntelligenceSettings.BaselineIntelligence;
 			}
 			catch (Exception ex)
 			{
-				// On failure the result stays empty, so LoadBaselineIntXML is not cached and tries
-				// again next call.
+				// When the resource cannot be read, the result stays empty, so LoadBaselineIntXML
+				// is not cached and tries again next call.
 				ZenmeMex.MessageBox.ShowMessage.Warning(ex.ToString(), MessageBoxButtons.OK);
 			}
 			return result;

@@ -35,6 +35,8 @@ namespace SQLab.Tests
             Assert.All(level3.Hints.Values, h => Assert.Equal(new[] { 12, 1 }, new[] { h.Quota, h.QuotaInRule }));
             BaselineHint parallel = TParaOptz.Instance.LoadBaselineHintsFromRegistry("Predefined", ParallelSet, "1", true).Hints["PARALLEL"];
             Assert.Equal(new[] { 1, 1 }, new[] { parallel.Quota, parallel.QuotaInRule });
+            // A stored level name that is no number matches no level.
+            Assert.Empty(TParaOptz.Instance.LoadBaselineHintsFromRegistry("Predefined", DefaultSet, "", true).Hints);
 
             // Not forced, each hint is the one the store holds: the default, or what was saved.
             TParaOptz.Instance.SaveBaselineHintsValuesToReg("FULL", Hint("FULL", false, 99, 0.5m));
