@@ -288,11 +288,11 @@ namespace ZenmeMex.Oracle.SQLab
 
             if (gInfo.Column == grdcolGroup)
             {
-                DataRow row = gridViewBaselineHints.GetDataRow(e.RowHandle);
-                if (row != null)
+                object group = gridViewBaselineHints.GetRowCellValue(e.RowHandle, grdcolGroup);
+                if (group != null)
                 {
                     // Group rows show only the group name, since the column caption is hidden.
-                    gInfo.GroupText = row["Group"].ToString();
+                    gInfo.GroupText = group.ToString();
                 }
             }
         }

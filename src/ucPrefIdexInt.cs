@@ -208,6 +208,9 @@ namespace ZenmeMex.Oracle.SQLab
         private void AddLabels()
         {
             pnlCustomTrackBar1.SuspendLayout();
+            // The old labels are disposed, so their handles are released.
+            for (int i = pnlCustomTrackBar1.Controls.Count - 1; i >= 0; i--)
+                if (pnlCustomTrackBar1.Controls[i] != this.tkbIndexIntLevel) pnlCustomTrackBar1.Controls[i].Dispose();
             pnlCustomTrackBar1.Controls.Clear();
             // Clearing the panel also removes the slider, so it is added back before the labels.
             pnlCustomTrackBar1.Controls.Add(this.tkbIndexIntLevel); // remove labels and re-add it 

@@ -168,11 +168,13 @@ namespace ZenmeMex.Oracle.SQLab
             {
                 foreach (Control c in this.baseTableLayoutPanel1.Controls)
                 {
-                    // The degree editors are skipped here, so their enabled state keeps following
-                    // their check boxes through the CheckedChanged handlers.
+                    // The degree editors are skipped here, and follow their check boxes below and
+                    // through the CheckedChanged handlers.
                     if ((c != speParallelDeg) && (c != speParallelIndexDeg))
                         c.Enabled = true;
                 }
+                speParallelDeg.Enabled = chkParallel.Checked;
+                speParallelIndexDeg.Enabled = chkParallelIndex.Checked;
                 lblWarningMain.Visible = false;
             }
             else
@@ -182,6 +184,7 @@ namespace ZenmeMex.Oracle.SQLab
                     if ((c != speParallelDeg) && (c != speParallelIndexDeg))
                         c.Enabled = false;
                 }
+                speParallelDeg.Enabled = speParallelIndexDeg.Enabled = false;
                 lblWarningMain.Visible = true;
             }
         }
