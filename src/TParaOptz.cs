@@ -271,9 +271,8 @@ namespace ZenmeMex.Oracle.SQLab
         #region methods
         /// <summary>
         /// Reads the baseline set name, level name and custom flag from the store and loads the
-        /// matching hints into FBaselineHints. Because the level name is passed through int.Parse,
-        /// a missing or non-numeric stored level name makes this constructor throw, and then the
-        /// type cannot be used.
+        /// matching hints into FBaselineHints. A missing or non-numeric stored level name matches no
+        /// preset level.
         /// </summary>
         private TParaOptz()
         {

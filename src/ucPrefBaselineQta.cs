@@ -432,8 +432,8 @@ namespace ZenmeMex.Oracle.SQLab
                 hint.Enabled = (bool)curDataRow["Enabled"];
                 hint.Quota = int.Parse(curDataRow["Quota"].ToString());
                 hint.QuotaInRule = int.Parse(curDataRow["QuotaInRule"].ToString());
-                hint.QuotaPercentage = int.Parse(curDataRow["QuotaPercentage"].ToString());
-                hint.QuotaInRulePercentage = int.Parse(curDataRow["QuotaInRulePercentage"].ToString());
+                hint.QuotaPercentage = decimal.Parse(curDataRow["QuotaPercentage"].ToString()) / 100;
+                hint.QuotaInRulePercentage = decimal.Parse(curDataRow["QuotaInRulePercentage"].ToString()) / 100;
                 hint.Group = BaselineHint.GetBaselineHintGroupEnum(curDataRow["Group"].ToString()).ToString();
                 hint.Description = curDataRow["Description"].ToString();
                 
