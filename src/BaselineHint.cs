@@ -385,31 +385,31 @@ namespace ZenmeMex.Oracle.SQLab
           /// </summary>
           public string toXML()
           {
-               StringBuilder AA = new StringBuilder();
+               StringBuilder SB = new StringBuilder();
                XmlWriterSettings aXWS = TXMLOperator.InterWriteSettings;
-               using (XmlWriter aXR = XmlWriter.Create(AA, aXWS))
+               using (XmlWriter aXW = XmlWriter.Create(SB, aXWS))
                {
-                    aXR.WriteStartDocument();
+                    aXW.WriteStartDocument();
 
-                    aXR.WriteStartElement(C_Hint);
-                    aXR.WriteAttributeString(C_HintID, FHintID);
-                    aXR.WriteAttributeString(C_Type, FType);
+                    aXW.WriteStartElement(C_Hint);
+                    aXW.WriteAttributeString(C_HintID, FHintID);
+                    aXW.WriteAttributeString(C_Type, FType);
                     // Written as "True" or "False" so that GetEnabledBoolFromString reads it back
                     // to the same value.
-                    aXR.WriteAttributeString(C_Enabled, GetEnabledStringFromBool(FEnabled));
-                    aXR.WriteAttributeString(C_Group, FGroup);
-                    aXR.WriteAttributeString(C_Description, FDescription);
+                    aXW.WriteAttributeString(C_Enabled, GetEnabledStringFromBool(FEnabled));
+                    aXW.WriteAttributeString(C_Group, FGroup);
+                    aXW.WriteAttributeString(C_Description, FDescription);
 
-                    aXR.WriteElementString(C_QuotaPercentage, FQuotaPercentage.ToString(CultureInfo.InvariantCulture.NumberFormat));
-                    aXR.WriteElementString(C_QuotaInRulePercentage, FQuotaInRulePercentage.ToString(CultureInfo.InvariantCulture.NumberFormat));
-                    aXR.WriteElementString(C_Quota, FQuota.ToString(CultureInfo.InvariantCulture.NumberFormat));
-                    aXR.WriteElementString(C_QuotaInRule, FQuotaInRule.ToString(CultureInfo.InvariantCulture.NumberFormat));
-                    aXR.WriteEndElement();
+                    aXW.WriteElementString(C_QuotaPercentage, FQuotaPercentage.ToString(CultureInfo.InvariantCulture.NumberFormat));
+                    aXW.WriteElementString(C_QuotaInRulePercentage, FQuotaInRulePercentage.ToString(CultureInfo.InvariantCulture.NumberFormat));
+                    aXW.WriteElementString(C_Quota, FQuota.ToString(CultureInfo.InvariantCulture.NumberFormat));
+                    aXW.WriteElementString(C_QuotaInRule, FQuotaInRule.ToString(CultureInfo.InvariantCulture.NumberFormat));
+                    aXW.WriteEndElement();
 
-                    aXR.WriteEndDocument();
+                    aXW.WriteEndDocument();
                }
 
-               return AA.ToString();
+               return SB.ToString();
           }
 
           /// <summary>

@@ -1077,7 +1077,7 @@ namespace ZenmeMex.Oracle.SQLab
     /// <returns></returns>
     public XmlNode SaveOptimizeOptionsValuesToXMLNode()
     {
-      XmlNode xmlDeclar = null;
+      XmlNode xmlRoot = null;
       XmlNode xmlCustom = null;
       XmlNode elemOption = null;
 
@@ -1090,7 +1090,7 @@ namespace ZenmeMex.Oracle.SQLab
       XmlNode elemXMLDeclar = document.CreateNode(XmlNodeType.XmlDeclaration, "version=\"1.0\" encoding=\"UTF-8\"", "");
       document.AppendChild(elemXMLDeclar);
       //'Create Root Node'
-      xmlDeclar = document.CreateNode(XmlNodeType.Element, "OptionsXMLSample", "");
+      xmlRoot = document.CreateNode(XmlNodeType.Element, "OptionsXMLSample", "");
       //'Create Optimization Options'
       xmlCustom = document.CreateNode(XmlNodeType.Element, "OptimizationOptions", "");
 
@@ -1114,8 +1114,8 @@ namespace ZenmeMex.Oracle.SQLab
       // The options element is attached to the root, and the root is attached to the document,
       // only after all subnodes are filled. The document therefore holds the declaration followed
       // by a single root element.
-      xmlDeclar.AppendChild(xmlCustom);
-      document.AppendChild(xmlDeclar);
+      xmlRoot.AppendChild(xmlCustom);
+      document.AppendChild(xmlRoot);
 
       // The returned node still belongs to the document, and its parent is the OptionsXMLSample
       // root. OuterXml of this node leaves both the root and the declaration out.
@@ -1127,7 +1127,7 @@ namespace ZenmeMex.Oracle.SQLab
     /// <returns></returns>
     public XmlNode SaveIntelligenceLevelToXMLNode()
     {
-      XmlNode xmlDeclar = null;
+      XmlNode xmlRoot = null;
       XmlNode xmlCustom = null;
       XmlNode elemOption = null;
 
@@ -1138,7 +1138,7 @@ namespace ZenmeMex.Oracle.SQLab
       XmlNode elemXMLDeclar = document.CreateNode(XmlNodeType.XmlDeclaration, "version=\"1.0\" encoding=\"UTF-8\"", "");
       document.AppendChild(elemXMLDeclar);
       //'Create Root Node'
-      xmlDeclar = document.CreateNode(XmlNodeType.Element, "OptionsXMLSample", "");
+      xmlRoot = document.CreateNode(XmlNodeType.Element, "OptionsXMLSample", "");
       //'Create Optimization Options'
       xmlCustom = document.CreateNode(XmlNodeType.Element, "OptimizationOptions", "");
 
@@ -1174,8 +1174,8 @@ namespace ZenmeMex.Oracle.SQLab
       elemOption.Attributes.Append(attr);
 
       xmlCustom.AppendChild(elemOption);
-      xmlDeclar.AppendChild(xmlCustom);
-      document.AppendChild(xmlDeclar);
+      xmlRoot.AppendChild(xmlCustom);
+      document.AppendChild(xmlRoot);
 
       return xmlCustom;
     }

@@ -151,9 +151,9 @@ namespace ZenmeMex.Oracle.SQLab
                         eUIAction, aMessage, objCloseLabInfo.toXML());
                     break;
                 case TSQLabUIAction.SQLab_Resize:
-                    TSQLabInfo_Resize objCloseLabResize = (TSQLabInfo_Resize)aMessage;
+                    TSQLabInfo_Resize objResizeLabInfo = (TSQLabInfo_Resize)aMessage;
                     base.ExecuteInEngine(
-                        eUIAction, aMessage, objCloseLabResize.toXML());
+                        eUIAction, aMessage, objResizeLabInfo.toXML());
                     break;
 
                 case TSQLabUIAction.Update_ILevel:

@@ -352,14 +352,14 @@ namespace ZenmeMex.Oracle.SQLab
 				this.lblDesc1.ForeColor = Color.Black;
 				this.chartControl1.AppearanceName = "In A Fog";
 				this.chartControl1.Legend.TextColor = Color.Black;
-				XYDiagram xYDiagram2 = (XYDiagram)this.chartControl1.Diagram;
-				xYDiagram2.AxisX.Label.TextColor = Color.Black;
-				xYDiagram2.AxisX.Title.TextColor = Color.RoyalBlue;
-				xYDiagram2.AxisY.Label.TextColor = Color.Black;
-				xYDiagram2.AxisY.Title.TextColor = Color.RoyalBlue;
-				LineSeriesView lineSeriesView2 = (LineSeriesView)this.chartControl1.Series[0].View;
-				lineSeriesView2.Color = Color.CornflowerBlue;
-				lineSeriesView2.LineMarkerOptions.FillStyle.FillMode = FillMode.Empty;
+				XYDiagram xYDiagram = (XYDiagram)this.chartControl1.Diagram;
+				xYDiagram.AxisX.Label.TextColor = Color.Black;
+				xYDiagram.AxisX.Title.TextColor = Color.RoyalBlue;
+				xYDiagram.AxisY.Label.TextColor = Color.Black;
+				xYDiagram.AxisY.Title.TextColor = Color.RoyalBlue;
+				LineSeriesView lineSeriesView = (LineSeriesView)this.chartControl1.Series[0].View;
+				lineSeriesView.Color = Color.CornflowerBlue;
+				lineSeriesView.LineMarkerOptions.FillStyle.FillMode = FillMode.Empty;
 				this.TrackBarStepChange();
 				this.lblCustomTotalQuotaHints.Visible = (this.speTotalQuota.Enabled = false);
 			}

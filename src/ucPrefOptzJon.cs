@@ -303,9 +303,9 @@ namespace ZenmeMex.Oracle.SQLab
             List<CheckEdit> CheckEdits = new List<CheckEdit> { chkLeading, chkUseHash, chkNoUseHash, chkUseMerge, chkNoUseMerge, chkUseNL, chkNoUseNL, chkUseNLWithIndex,
                         chkHashSJ, chkHashAJ, chkMergeSJ, chkMergeAJ, chkNLSJ, chkNLAJ, chkOrdered, chkStar};
 
-            foreach (var Checked in CheckEdits)
+            foreach (var chk in CheckEdits)
             {
-                if (Checked.Checked)
+                if (chk.Checked)
                 {
                     Count++;
                 }

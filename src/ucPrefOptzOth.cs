@@ -211,10 +211,10 @@ namespace ZenmeMex.Oracle.SQLab
 			{
 				xmlReader.Read();
 
-				string session = "Others";
+				string category = "Others";
 
 				// Without an "Others" category, no box is touched.
-				if (TParaHelper.ReadToNode(xmlReader, TParaNodeType.Category, session))
+				if (TParaHelper.ReadToNode(xmlReader, TParaNodeType.Category, category))
 				{
 					string node;
 					string sValue;
@@ -291,8 +291,8 @@ namespace ZenmeMex.Oracle.SQLab
 			// The result ranges from 0 to 11, for example 3 when DriveSite, PushPred and
 			// NoPXJoinFilter are checked. A new hint box must be added to this array to be
 			// counted.
-			DevExpress.XtraEditors.CheckEdit[] checkedBoxes = new DevExpress.XtraEditors.CheckEdit[] { chkDriveSite, chkOrderedPredicates, chkPushSubq, chkPushPred, chkNoPushSubq, chkNoPushPred, chkDynamicSampling, chkSpreadMinAnalysis, chkModelMinAnalysis, chkPXJoinFilter, chkNoPXJoinFilter };
-			foreach (DevExpress.XtraEditors.CheckEdit cb in checkedBoxes)
+			DevExpress.XtraEditors.CheckEdit[] hintBoxes = new DevExpress.XtraEditors.CheckEdit[] { chkDriveSite, chkOrderedPredicates, chkPushSubq, chkPushPred, chkNoPushSubq, chkNoPushPred, chkDynamicSampling, chkSpreadMinAnalysis, chkModelMinAnalysis, chkPXJoinFilter, chkNoPXJoinFilter };
+			foreach (DevExpress.XtraEditors.CheckEdit cb in hintBoxes)
 			{
 				if (cb.Checked)
 					aCount++;

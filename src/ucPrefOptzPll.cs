@@ -196,40 +196,40 @@ namespace ZenmeMex.Oracle.SQLab
         public void UpdateSetting(System.Xml.XmlElement aXmlNode)
         {
             TLogMessage.SendLog(LogCategory.Debug, FModule + ": UpdateSetting");
-            string strQueryElemet = "Parallel Execution";
+            string strParallelElement = "Parallel Execution";
             using (XmlReader reader = System.Xml.XmlReader.Create(new StringReader(aXmlNode.OuterXml)))
             {
                 // Moves the reader onto the first node so the search for the "Parallel Execution"
                 // element starts inside the copied XML. If that element is missing, no control
                 // changes.
                 reader.Read();
-                if (TParaHelper.ReadToNode(reader, TParaNodeType.Element, strQueryElemet))
+                if (TParaHelper.ReadToNode(reader, TParaNodeType.Element, strParallelElement))
                 {
                     string optionName, optionValue;
 
-                    string cc1 = "Set Parallel Query Optimization on";
-                    string cc2 = "Set Parallel Index on";
-                    string cc3 = "Set No Parallel Query Optimization on";
-                    string cc4 = "Set No Parallel Index on";
+                    string optParallel = "Set Parallel Query Optimization on";
+                    string optParallelIndex = "Set Parallel Index on";
+                    string optNoParallel = "Set No Parallel Query Optimization on";
+                    string optNoParallelIndex = "Set No Parallel Index on";
 
                     while (TParaHelper.ReadNextOption(reader, out optionName, out optionValue))
                     {
-                        if (optionName == cc1)
+                        if (optionName == optParallel)
                         {
                             base.UpdateCheckBox(chkParallel, optionValue);
                             continue;    
                         }
-                        if (optionName == cc2)
+                        if (optionName == optParallelIndex)
                         {
                             base.UpdateCheckBox(chkParallelIndex, optionValue);
                             continue;
                         }
-                        if (optionName == cc3)
+                        if (optionName == optNoParallel)
                         {
                             base.UpdateCheckBox(chkNoParallel, optionValue);
                             continue;
                         }
-                        if (optionName == cc4)
+                        if (optionName == optNoParallelIndex)
                         {
                             base.UpdateCheckBox(chkNoParallelIndex, optionValue);
                             continue;

@@ -175,7 +175,7 @@ namespace DevExpress.XtraCharts
             int bottom = 8 + font.Height + (xy.AxisX.Title.Visible ? xTitleFont.Height + 4 : 0);
             var plot = new Rectangle(left, 8 + legendH, Math.Max(1, Width - left - 12), Math.Max(1, Height - bottom - 16 - legendH));
 
-            Color axisText = Or(xy.AxisY.Label.TextColor, ForeColor), xText = Or(xy.AxisX.Label.TextColor, ForeColor);
+            Color yText = Or(xy.AxisY.Label.TextColor, ForeColor), xText = Or(xy.AxisX.Label.TextColor, ForeColor);
             using (var axisPen = new Pen(Color.Gray))
             using (var gridPen = new Pen(Color.Gainsboro))
             {
@@ -183,7 +183,7 @@ namespace DevExpress.XtraCharts
                 {
                     int y = Y(v);
                     g.DrawLine(gridPen, plot.Left, y, plot.Right, y);
-                    TextRenderer.DrawText(g, Fmt(v), font, new Rectangle(0, y - font.Height / 2, left - 4, font.Height), axisText, TextFormatFlags.Right);
+                    TextRenderer.DrawText(g, Fmt(v), font, new Rectangle(0, y - font.Height / 2, left - 4, font.Height), yText, TextFormatFlags.Right);
                 }
                 g.DrawLine(axisPen, plot.Left, plot.Top, plot.Left, plot.Bottom);
                 g.DrawLine(axisPen, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
