@@ -595,13 +595,11 @@ namespace ZenmeMex.Oracle.SQLab
                          }
                          else if (aXR.Name.Equals(C_QuotaPercentage))
                          {
-                              string aValueText = TXMLOperator.readNodeValue(aXR);
-                              FQuotaPercentage = decimal.Parse(aValueText, CultureInfo.InvariantCulture.NumberFormat);
+                              FQuotaPercentage = decimal.Parse(TXMLOperator.readNodeValue(aXR), CultureInfo.InvariantCulture.NumberFormat);
                          }
                          else if (aXR.Name.Equals(C_QuotaInRulePercentage))
                          {
-                              string aValueText = TXMLOperator.readNodeValue(aXR);
-                              FQuotaInRulePercentage = decimal.Parse(aValueText, CultureInfo.InvariantCulture.NumberFormat);
+                              FQuotaInRulePercentage = decimal.Parse(TXMLOperator.readNodeValue(aXR), CultureInfo.InvariantCulture.NumberFormat);
                          }
                     }
 

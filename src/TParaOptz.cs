@@ -347,7 +347,7 @@ namespace ZenmeMex.Oracle.SQLab
                         {
                             // A negative Quota means "derive it from a share of the total". For
                             // example, a total of 200 with QuotaPercentage 0.15 gives 30.
-                            decimal dQuotaPercentage = ((decimal)iTotalQuota * (decimal)bh.QuotaPercentage);
+                            decimal dQuotaPercentage = iTotalQuota * bh.QuotaPercentage;
                             // Math.Round with no mode rounds halves to the even number, so 2.5
                             // becomes 2. Any result below 1, such as 200 × 0.002 = 0.4 which
                             // rounds to 0, is raised to 1. A derived quota is therefore never 0.
@@ -359,7 +359,7 @@ namespace ZenmeMex.Oracle.SQLab
                             // This must run after the Quota step, because it scales the Quota just
                             // derived. For example, Quota 30 with QuotaInRulePercentage 0.1 gives
                             // 3. When Quota is still 0 or less, QuotaInRule is left as it is.
-                            decimal dQtInRPercentage = ((decimal)bh.Quota * (decimal)bh.QuotaInRulePercentage);
+                            decimal dQtInRPercentage = bh.Quota * bh.QuotaInRulePercentage;
                             bh.QuotaInRule = int.Parse(Math.Round(dQtInRPercentage, 0).ToString()) >= 1 ? int.Parse(Math.Round(dQtInRPercentage, 0).ToString()) : 1;
                         }
 
@@ -419,7 +419,7 @@ namespace ZenmeMex.Oracle.SQLab
         /// </summary>
         private List<ParameterKey> GetListOfBaselineHints()
         {
-            List<ParameterKey> BaselineHintXmlList = new List<ParameterKey>
+            return new List<ParameterKey>
             {
               ParameterKey.BaselineHints_ALLROWS, 
               ParameterKey.BaselineHints_FIRSTROWS, 
@@ -490,7 +490,6 @@ namespace ZenmeMex.Oracle.SQLab
               ParameterKey.BaselineHints_PX_JOIN_FILTER,
               ParameterKey.BaselineHints_NO_PX_JOIN_FILTER
             };
-            return BaselineHintXmlList;
         }
 
         /// <summary>

@@ -104,9 +104,7 @@ namespace ZenmeMex.Oracle.SQLab
                 try
                 {
                     // Parsing ignores case, so "returnsql" and "ReturnSQL" map to the same value.
-                    TSQLabRequestAction enumLabRequestAction =
-                        (TSQLabRequestAction)Enum.Parse(typeof(TSQLabRequestAction), strActionName, true);
-                    return enumLabRequestAction;
+                    return (TSQLabRequestAction)Enum.Parse(typeof(TSQLabRequestAction), strActionName, true);
                 }
                 catch (Exception)
                 {
@@ -490,8 +488,7 @@ namespace ZenmeMex.Oracle.SQLab
         public override TSQLTuningBaseCOMWrapper[] ProcessCreateActualCOM()
         {
             //create TSQLabEng
-            TSQLTuningBaseCOMWrapper eng_Lab = new TSQLabEng();
-            return new TSQLTuningBaseCOMWrapper[] { eng_Lab };
+            return new TSQLTuningBaseCOMWrapper[] { new TSQLabEng() };
 
         }
 

@@ -106,8 +106,7 @@ namespace ZenmeMex.Oracle.SQLab
 					this.rdgCustomOptzInt.SelectedIndex = 0;
 					this.cbeSetName1.Enabled = true;
 				}
-				XmlReader baselineIntXML = LoadBaselineIntXML();
-				this.FAllSets = TParaHelper.GetSetNames(baselineIntXML);
+				this.FAllSets = TParaHelper.GetSetNames(LoadBaselineIntXML());
 				this.FAllSets = this.Localize(this.FAllSets);
 				this.cbeSetName1.Properties.Items.Clear();
 				int selectedIndex = 0;
@@ -317,8 +316,7 @@ namespace ZenmeMex.Oracle.SQLab
 				// levels supply the minimum.
 				if (this.FLevels == null)
 				{
-					List<IntLevel> levels = TParaHelper.GetLevels(ucPrefBaselineInt.LoadBaselineIntXML(), "Use default intelligence levels");
-					this.FLevels = levels;
+					this.FLevels = TParaHelper.GetLevels(ucPrefBaselineInt.LoadBaselineIntXML(), "Use default intelligence levels");
 				}
 				if (this.FLevels != null)
 				{
@@ -393,7 +391,7 @@ namespace ZenmeMex.Oracle.SQLab
 			// Labels are spread evenly between 9-pixel margins. For example, a 218-pixel track bar
 			// with 11 levels gives (218 - 18) / 10 = 20 pixels per step, and label i is centred at
 			// 9 + 20 * i.
-			double step = (this.tkbIntLevel.Width - left * 2.0) / (double)(this.FLevelNames.Count - 1);
+			double step = (this.tkbIntLevel.Width - left * 2.0) / (this.FLevelNames.Count - 1);
 			for (int i = 0; i < this.FLevelNames.Count; i++)
 			{
 				LabelControl labelControl = new LabelControl();
@@ -401,7 +399,7 @@ namespace ZenmeMex.Oracle.SQLab
 				labelControl.AutoSize = true;
 				labelControl.Font = TCommon.DefaultFont;
 				labelControl.Text = this.FLevelNames[i];
-				labelControl.Location = new Point((int)(left + step * (double)i - (double)(labelControl.Width / 2)), top);
+				labelControl.Location = new Point((int)(left + step * i - labelControl.Width / 2), top);
 				labelControl.BringToFront();
 			}
 			this.pnlCustomTrackBar1.ResumeLayout();

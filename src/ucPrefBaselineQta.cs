@@ -549,8 +549,8 @@ namespace ZenmeMex.Oracle.SQLab
         {
             if (e.Column == grdcolGroup)
             {
-                DataRow wRow1 = (DataRow)gridViewBaselineHints.GetDataRow(e.ListSourceRowIndex1);
-                DataRow wRow2 = (DataRow)gridViewBaselineHints.GetDataRow(e.ListSourceRowIndex2);
+                DataRow wRow1 = gridViewBaselineHints.GetDataRow(e.ListSourceRowIndex1);
+                DataRow wRow2 = gridViewBaselineHints.GetDataRow(e.ListSourceRowIndex2);
                 // Groups are ordered by their enum value, not by display name.
                 if (BaselineHint.GetBaselineHintGroupEnum((string)e.Value1) < BaselineHint.GetBaselineHintGroupEnum((string)e.Value2))
                 {

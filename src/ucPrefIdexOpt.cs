@@ -351,9 +351,7 @@ namespace ZenmeMex.Oracle.SQLab
             // Keystrokes are upper-cased as they are typed, so "ix_" typed becomes "IX_". KeyPress
             // does not fire for pasted text, so a pasted prefix keeps its case. The designer caps
             // the prefix at 12 characters.
-            char key = Char.ToUpper(e.KeyChar);
-
-            e.KeyChar = key;
+            e.KeyChar = Char.ToUpper(e.KeyChar);
         }
 
         private void ucPrefIdexOpt_Load(object sender, EventArgs e)

@@ -36,7 +36,7 @@ namespace ZenmeMex.Oracle.SQLab {
 
                 // The options below depend on transform view, so they are enabled only when it is
                 // checked.
-                bool lEnabled = chkOptNoMerge.Enabled = labLevel.Enabled =
+                chkOptNoMerge.Enabled = labLevel.Enabled =
                     speOptTransformLevel.Enabled = chkOptIgnoreSysViews.Enabled = 
                     chkOptMerge.Enabled = chkOptTransformView.Checked;
 
@@ -142,7 +142,7 @@ namespace ZenmeMex.Oracle.SQLab {
                     em.Enabled = true;
                 }
 
-                bool lEnabled = chkOptNoMerge.Enabled = labLevel.Enabled =
+                chkOptNoMerge.Enabled = labLevel.Enabled =
                     speOptTransformLevel.Enabled = chkOptIgnoreSysViews.Enabled = 
                     chkOptMerge.Enabled = chkOptTransformView.Checked;
 

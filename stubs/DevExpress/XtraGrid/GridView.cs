@@ -406,7 +406,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void SetCell(DataGridViewCell cell, Entry e, GridColumn c)
         {
             object v = e.Row == null ? null : FieldOf(e.Row, c);
-            if (cell is DataGridViewCheckBoxCell) v = v is bool b ? b : (object)false;
+            if (cell is DataGridViewCheckBoxCell) v = v is bool b ? b : false;
             if (!Equals(cell.Value, v)) cell.Value = v;
         }
 
