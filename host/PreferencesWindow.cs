@@ -92,11 +92,6 @@ namespace SQLabHost
             return aPage;
         }
 
-        public IEnumerable<string> Captions
-        {
-            get { return FPages.Select(p => p.Key); }
-        }
-
         public ucPrefBase SelectedPage
         {
             get { return FPageHost.Controls.OfType<ucPrefBase>().FirstOrDefault(); }

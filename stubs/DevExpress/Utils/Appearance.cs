@@ -10,7 +10,7 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Custom }
 
     public class AppearanceObject
     {

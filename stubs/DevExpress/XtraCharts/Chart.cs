@@ -12,8 +12,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
-    public enum FillMode { Empty, Solid, Gradient, Hatch }
-    public enum ScaleType { Qualitative, Numerical, DateTime, Auto }
+    public enum FillMode { Empty, Solid }
+    public enum ScaleType { Qualitative, Auto }
     public enum LegendAlignmentHorizontal { LeftOutside, Left, Center, Right, RightOutside }
 
     public class ChartElement : ISupportInitialize

@@ -9,8 +9,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-    public enum LabelAutoSizeMode { None, Default, Horizontal, Vertical }
+    public enum ImageLocation { Default, MiddleCenter }
+    public enum LabelAutoSizeMode { None, Vertical }
 
     public class XtraUserControl : UserControl
     {

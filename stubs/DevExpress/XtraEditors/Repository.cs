@@ -27,8 +27,8 @@ namespace DevExpress.Internal
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, RegEx, Regular, Simple, DateTime, DateTimeAdvancingCaret, Custom }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, Numeric, RegEx }
+    public enum AutoCompleteType { Default }
 
     public class MaskProperties
     {
@@ -50,10 +50,10 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Ellipsis, Combo, DropDown, SpinUp, SpinDown, Clear, Search, Delete }
+    public enum BorderStyles { Default, NoBorder }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo }
     public enum CheckStyles { Standard, Radio }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButton
     {

@@ -22,7 +22,7 @@ namespace DevExpress.Data
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Default, DisplayText, Custom }
 
     public class GridSummaryItem
     {
