@@ -437,9 +437,8 @@ namespace ZenmeMex.Oracle.SQLab
     {
       get
       {
-        // Like the other TestRun values, this is refreshed from the parameter store on each get.
-        // SaveTestRunSettingsValues writes back the field, which holds whatever the last get or
-        // set left there.
+        // Like the other TestRun values, this is read from the parameter store on each get.
+        // SaveTestRunSettingsValues writes back the field, which holds the last value set.
         return TConnectionManager.GetIntParameterValue(TParaBase.ParameterKey.SQLabTestRun_NumberOfRowsRetrieve);
       }
       set
